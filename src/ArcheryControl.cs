@@ -60,8 +60,9 @@ public class ArcheryControl : MonoBehaviour
 			// Runs even when not turning, keeping the hand aligned with the bow.
 			handRight.transform.eulerAngles = base.transform.eulerAngles;
 		}
-		catch (Exception)
+		catch (Exception exception)
 		{
+			Debug.LogException(exception);
 		}
 	}
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, not on these machines: only the members the scripts call.
+// Stand-in for the Unity engine: only the members the scripts call.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -17,6 +17,11 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime;
+	}
+
+	public static class Debug
+	{
+		public static void LogException(Exception exception) => Console.Error.WriteLine(exception);
 	}
 
 	public class GameObject
@@ -70,7 +75,7 @@ namespace UnityEngine
 
 		public Transform transform => gameObject.transform;
 
-		public void SendMessage(string methodName) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+		public void SendMessage(string methodName) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 	}
 
 	public class Camera : MonoBehaviour

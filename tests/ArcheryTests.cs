@@ -13,7 +13,6 @@ public class ArcheryTests
 	public void AimTurnsAboutTheHandUpToMaxAngle()
 	{
 		ArcheryControl bow = Scene.Build();
-		Transform effect = Camera.main.transform.GetChild(0);
 		bow.TurnArchery();
 		Scene.Frame(bow);
 		At(0f, 1f, bow.transform);
@@ -21,7 +20,7 @@ public class ArcheryTests
 		Scene.Frame(bow);
 		Scene.Frame(bow);
 		Assert.Equal(170f, bow.transform.eulerAngles.z);
-		Assert.Equal(-10f, effect.GetChild(0).GetChild(0).eulerAngles.z);
+		Assert.Equal(-10f, Camera.main.transform.GetChild(0).GetChild(0).GetChild(0).eulerAngles.z);
 	}
 
 	[Fact]
