@@ -53,7 +53,7 @@ public class ArcheryControl : MonoBehaviour
 					// Pivots around the hand at speed degrees per second, frame-rate independent.
 					base.transform.RotateAround(handRight.transform.position, Vector3.forward, speed * Time.deltaTime);
 				}
-				effect.transform.position = new Vector3(arrowControl.transform.position.x, arrowControl.transform.position.y, arrowControl.transform.position.z);
+				effect.transform.position = arrowControl.transform.position;
 				// Offsets by 180 so the effect points opposite the bow's facing.
 				effect.transform.GetChild(0).GetChild(0).eulerAngles = new Vector3(0f, 0f, base.transform.eulerAngles.z - 180f);
 			}
