@@ -20,8 +20,6 @@ public class ArcheryControl : MonoBehaviour
 
 	private Vector3 posiArchery;
 
-	private Vector3 description;
-
 	private GameObject effect;
 
 	private void OnEnable()
