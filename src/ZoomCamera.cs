@@ -7,13 +7,13 @@ public class ZoomCamera
 	/// <summary>
 	/// center and pivot select the zoom mode.
 	/// </summary>
-	public enum CameraZoomTyoe
+	public enum CameraZoomType
 	{
 		center,
 		pivot
 	}
 
-	public CameraZoomTyoe zoom;
+	public CameraZoomType zoom;
 
 	[Range(0f, 1f)]
 	public float speedLerpZoom = 0.2f;
