@@ -16,17 +16,17 @@ public class ArcheryControl : MonoBehaviour
 
 	public float maxAngle = 170f;
 
-	private Vector3 euluArchery;
+	private Vector3 eulerArchery;
 
-	private Vector3 posiArchery;
+	private Vector3 positionArchery;
 
 	private GameObject effect;
 
 	private void OnEnable()
 	{
 		// Captures the rest pose on each enable so SetArchery can restore it after a shot.
-		euluArchery = base.transform.localEulerAngles;
-		posiArchery = base.transform.localPosition;
+		eulerArchery = base.transform.localEulerAngles;
+		positionArchery = base.transform.localPosition;
 		if (effect == null)
 		{
 			// Assumes the main camera's first child is the aiming effect; fetched once and cached.
@@ -80,8 +80,8 @@ public class ArcheryControl : MonoBehaviour
 
 	public void SetArchery()
 	{
-		base.transform.localEulerAngles = euluArchery;
-		base.transform.localPosition = posiArchery;
+		base.transform.localEulerAngles = eulerArchery;
+		base.transform.localPosition = positionArchery;
 		arrowControl.SetArrow();
 	}
 }

@@ -6,14 +6,14 @@ public class ArrowControl : MonoBehaviour
 
 	private bool shot;
 
-	private Vector3 euluArrow;
+	private Vector3 eulerArrow;
 
-	private Vector3 posiArrow;
+	private Vector3 positionArrow;
 
 	private void OnEnable()
 	{
-		euluArrow = base.transform.localEulerAngles;
-		posiArrow = base.transform.localPosition;
+		eulerArrow = base.transform.localEulerAngles;
+		positionArrow = base.transform.localPosition;
 	}
 
 	private void Update()
@@ -32,8 +32,8 @@ public class ArrowControl : MonoBehaviour
 	public void SetArrow()
 	{
 		shot = false;
-		base.transform.localEulerAngles = euluArrow;
-		base.transform.localPosition = posiArrow;
+		base.transform.localEulerAngles = eulerArrow;
+		base.transform.localPosition = positionArrow;
 		base.gameObject.SetActive(value: false);
 	}
 }
